@@ -1,0 +1,26 @@
+using UnityEngine;
+
+
+public class whitetilde : MonoBehaviour
+{
+    public GameObject white;
+    public GameObject black;
+    // Start is called before the first frame update
+    void Start()
+    {
+
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+
+    }
+
+    public void OnClickWhite()
+    {   
+        white.gameObject.transform.Translate(0, 1, 0);
+        black.gameObject.transform.Translate(0, 1, 0);
+
+    }
+}
