@@ -35,19 +35,19 @@ public class Program
         if (click == "w" && whiteButton.activeSelf)
         {
             new whitetilde { white = whitePiece, black = blackPiece }.OnClickWhite();
+            // The ends are three steps away
+            if (whitePiece.transform.y == 3)
+            {
+                Trigger(whiteScript, "whiteend");
+            }
         }
         if (click == "b" && blackButton.activeSelf)
         {
             new blacktilde { white = whitePiece, black = blackPiece }.OnClickBlack();
-        }
-        // The ends stand three steps from the start
-        if (whitePiece.transform.y == 3)
-        {
-            Trigger(whiteScript, "whiteend");
-        }
-        if (blackPiece.transform.y == -3)
-        {
-            Trigger(blackScript, "blackend");
+            if (blackPiece.transform.y == -3)
+            {
+                Trigger(blackScript, "blackend");
+            }
         }
         if (click == "r" && retry.activeSelf)
         {
